@@ -1,0 +1,7 @@
+/// <summary>
+/// 開啟模式
+/// </summary>
+public enum eDefineKind
+{
+    AndroidModeLite,
+}
